@@ -53,6 +53,11 @@ namespace Tests
             return Complete<GetLastIDTestuCompletedEventArgs>(h => client.GetLastIDTestuCompleted += h, () => client.GetLastIDTestuAsync()).Result;
         }
 
+        private string ResultValues(int index)
+        {
+            return string.Join(" ", service.Results[index].Values.Select(v => v.Value));
+        }
+
         private void Saved(Action<EventHandler<AsyncCompletedEventArgs>> subscribe, Action start)
         {
             Assert.Null(Complete(subscribe, start).Error);
@@ -81,11 +86,11 @@ namespace Tests
             Saved(h => client.SaveTypTestu5Completed += h, () => client.SaveTypTestu5Async(1, 2, 3, 4, "a", "b", 6.5, "m", "k", "w", 8.25));
 
             Assert.Equal(new[] { "SaveTypTestu1", "SaveTypTestu2", "SaveTypTestu3", "SaveTypTestu4", "SaveTypTestu5" }, service.Results.Select(r => r.Operation));
-            Assert.Equal("1 2 3 a 4 5 6 7.5 m k w 8.25", string.Join(" ", service.Results[0].Values.Select(v => v.Value)));
-            Assert.Equal("1 2 3 4 a b c 5 6.5 7.5 m k w 8.25", string.Join(" ", service.Results[1].Values.Select(v => v.Value)));
-            Assert.Equal("1 2 3 4 a b c d e 5 6.5 7.5 m k w 8.25", string.Join(" ", service.Results[2].Values.Select(v => v.Value)));
-            Assert.Equal("1 2 3 4 a b c 5 6.5 7.5 m k w 8.25", string.Join(" ", service.Results[3].Values.Select(v => v.Value)));
-            Assert.Equal("1 2 3 4 a b 6.5 m k w 8.25", string.Join(" ", service.Results[4].Values.Select(v => v.Value)));
+            Assert.Equal("1 2 3 a 4 5 6 7.5 m k w 8.25", ResultValues(0));
+            Assert.Equal("1 2 3 4 a b c 5 6.5 7.5 m k w 8.25", ResultValues(1));
+            Assert.Equal("1 2 3 4 a b c d e 5 6.5 7.5 m k w 8.25", ResultValues(2));
+            Assert.Equal("1 2 3 4 a b c 5 6.5 7.5 m k w 8.25", ResultValues(3));
+            Assert.Equal("1 2 3 4 a b 6.5 m k w 8.25", ResultValues(4));
             Assert.Equal("treeview", service.Results[2].Values[8].Key);
             Assert.Equal("listheadersoted", service.Results[4].Values[4].Key);
         }
