@@ -52,9 +52,9 @@ namespace SilverlightApplicationUI
             try
             {
                 string errorMsg = e.ExceptionObject.Message + e.ExceptionObject.StackTrace;
-                // Double quotes become single quotes and CRLF becomes a literal \n, so the text
+                // Double quotes become single quotes and CRLF or LF becomes a literal \n, so the text
                 // stays inside one JavaScript string literal in the evaluated throw statement.
-                errorMsg = errorMsg.Replace('"', '\'').Replace("\r\n", @"\n");
+                errorMsg = errorMsg.Replace('"', '\'').Replace("\r\n", @"\n").Replace("\n", @"\n");
 
                 System.Windows.Browser.HtmlPage.Window.Eval("throw new Error(\"Unhandled Error in Silverlight Application " + errorMsg + "\");");
             }

@@ -43,6 +43,8 @@ namespace Tests
             }
 
             Assert.StartsWith("throw new Error(\"Unhandled Error in Silverlight Application no 'frame'\\nfound", page.ToString());
+            // The stack trace's line breaks stay inside the one string literal too.
+            Assert.DoesNotContain('\n', page.ToString().TrimEnd());
         }
     }
 }
