@@ -66,7 +66,16 @@ namespace ServiceUIStandIn
                 {
                     return;
                 }
-                Answer(context);
+                try
+                {
+                    Answer(context);
+                }
+                catch (Exception)
+                {
+                    // A request that is no SOAP call of this contract gets an error, not the end of listening.
+                    context.Response.StatusCode = 400;
+                    context.Response.Close();
+                }
             }
         }
 
